@@ -6,7 +6,7 @@ namespace Akavache.Sqlite3.Internal
     /// <summary>
     /// An SQLite exception.
     /// </summary>
-    public class SQLiteException : Exception
+    public partial class SQLiteException : Exception
     {
         /// <summary>
         /// The result.
@@ -17,7 +17,7 @@ namespace Akavache.Sqlite3.Internal
     /// <summary>
     /// A not null constraint violation exception.
     /// </summary>
-    public sealed class NotNullConstraintViolationException : SQLiteException
+    public sealed partial class NotNullConstraintViolationException : SQLiteException
     {
         /// <summary>
         /// Gets the columns.
