@@ -12,6 +12,15 @@ namespace Akavache.Sqlite3.Internal
         /// The result.
         /// </summary>
         public SQLite3.Result Result { get; private set; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SQLiteException"/> class.
+        /// </summary>
+        public SQLiteException(SQLite3.Result result, string message)
+            : base(message)
+        {
+            Result = result;
+        }
     }
 
     /// <summary>
@@ -23,6 +32,15 @@ namespace Akavache.Sqlite3.Internal
         /// Gets the columns.
         /// </summary>
         public IEnumerable<TableMapping.Column> Columns { get; protected set; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="NotNullConstraintViolationException"/> class.
+        /// </summary>
+        public NotNullConstraintViolationException(SQLite3.Result result, string message, IEnumerable<TableMapping.Column> columns)
+            : base(result, message)
+        {
+            Columns = columns;
+        }
 
         /// <summary>
         /// Private and nested, so only code inside NotNullConstraintViolationException can name
